@@ -542,8 +542,8 @@ namespace ElnoNix
         private void SetStatusText(String text, Boolean appendNowTime)
         {
             DateTime currentDatetime = DateTime.Now;
-            // "mmm" formats minutes padded to three digits, so 10:05:07 comes out as "10:005:07".
-            string timeStampStr = " " + currentDatetime.ToString("(yyyy/MM/dd HH:mmm:ss.fff)");
+            // Two-digit minutes, so 10:05:07 comes out as "10:05:07".
+            string timeStampStr = " " + currentDatetime.ToString("(yyyy/MM/dd HH:mm:ss.fff)");
             if (appendNowTime)
             {
                 this.textBox_Status.Text = text + timeStampStr;

@@ -44,7 +44,7 @@ namespace ElnoNix
             WriteToSerialPort_WaitUntilReply("81090414FF", out cameraSettings[24]);
             WriteToSerialPort_WaitUntilReply("8109043DFF", out cameraSettings[25]);
             WriteToSerialPort_WaitUntilReply("81090406FF", out cameraSettings[26]);
-            WriteToSerialPort_WaitUntilReply("81090412FF", out cameraSettings[27]);
+            WriteToSerialPort_WaitUntilReply("81090612FF", out cameraSettings[27]);
             WriteToSerialPort_WaitUntilReply("81090446FF", out cameraSettings[28]);
             // Only this model and the next query's model are expected to answer here. On another
             // model, the parsing of slots 29 and 30 near the end can throw after every other
@@ -321,10 +321,10 @@ namespace ElnoNix
                     throw new Exception("PICTUREADJUST_FREEZE:An undefined setting value was detected.");
             }
 
-            // Slot 17 (mirror) and slot 18 (flip) are combined into one of four radio buttons. In
-            // this code, slot 17 = "02" with slot 18 = "03" selects FlipOn, and slot 18 = "02"
-            // with slot 17 = "03" selects MirrorOn. Unlike the other groups, an unknown value here
-            // throws without clearing the group.
+            // Slot 17 (mirror) and slot 18 (flip) are combined into one of four radio buttons, as
+            // the command table sets them: slot 17 = "02" with slot 18 = "03" selects MirrorOn,
+            // and slot 18 = "02" with slot 17 = "03" selects FlipOn. Unlike the other groups, an
+            // unknown value here throws without clearing the group.
             if (cameraSettings[17].Substring(4, 2) == "03")          // No reverse (Valid)
             {
                 if (cameraSettings[18].Substring(4, 2) == "03")      // No flip (Valid)
@@ -333,7 +333,7 @@ namespace ElnoNix
                 }
                 else if (cameraSettings[18].Substring(4, 2) == "02") // Flip (Valid)
                 {
-                    radioButton_MirrorFlip_MirrorOn.Checked = true;
+                    radioButton_MirrorFlip_FlipOn.Checked = true;
                 }
                 else
                 {
@@ -344,7 +344,7 @@ namespace ElnoNix
             {
                 if (cameraSettings[18].Substring(4, 2) == "03")      // No flip (Valid)
                 {
-                    radioButton_MirrorFlip_FlipOn.Checked = true;
+                    radioButton_MirrorFlip_MirrorOn.Checked = true;
                 }
                 else if (cameraSettings[18].Substring(4, 2) == "02") // Flip (Valid)
                 {
@@ -581,7 +581,7 @@ namespace ElnoNix
         { 
 
         // Enable Tab page for SELRALIN-2200 Mk2
-        if (_sdiModel == FormPortOption.EnumSdiModel.SELRALIN_2200)
+        if (_sdiModel == FormPortOption.EnumSdiModel.SELRALIN_2200Mk_2)
         {
                 // The WDR block below sets this tab's Enabled again in both of its branches, and
                 // the 3200 check at the end can still turn it off.

@@ -16,7 +16,7 @@ namespace ElnoNix
 		private string GetOpenFileName()
 		{
 			OpenFileDialog openFileDialog = new OpenFileDialog();
-			openFileDialog.FileName = this._sdiModel == FormPortOption.EnumSdiModel.Sdi2200Mk2 ? SAVE_DEFAULT_FILE_NAME_2200Mk2 : SAVE_DEFAULT_FILE_NAME_3200;
+			openFileDialog.FileName = this._sdiModel == FormPortOption.EnumSdiModel.SELRALIN_2200Mk_2 ? SAVE_DEFAULT_FILE_NAME_2200Mk2 : SAVE_DEFAULT_FILE_NAME_3200;
 			openFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 			openFileDialog.Filter = "csv File(*.csv)|*.csv|all files(*.*)|*.*";
 			openFileDialog.FilterIndex = 1;
@@ -67,7 +67,7 @@ namespace ElnoNix
 		private string GetSaveFileName()
 		{
 			SaveFileDialog saveFileDialog = new SaveFileDialog();
-			saveFileDialog.FileName = this._sdiModel == FormPortOption.EnumSdiModel.Sdi2200Mk2 ? SAVE_DEFAULT_FILE_NAME_2200Mk2 : SAVE_DEFAULT_FILE_NAME_3200;
+			saveFileDialog.FileName = this._sdiModel == FormPortOption.EnumSdiModel.SELRALIN_2200Mk_2 ? SAVE_DEFAULT_FILE_NAME_2200Mk2 : SAVE_DEFAULT_FILE_NAME_3200;
 			saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 			saveFileDialog.Filter = "csv file(*.csv)|*.csv|All Files(*.*)|*.*";
 			saveFileDialog.FilterIndex = 1;

@@ -77,16 +77,23 @@ namespace ElnoNix.Tests
             get { return Control<TextBox>("textBox_Status").Text; }
         }
 
-        // Camera > Inquiry, after every radio button is cleared, so that what is checked then
-        // is what the camera answered.
-        public void Inquiry()
+        // Reads the camera after every radio button is cleared, so that what is checked then is
+        // what the camera answered: through Camera > Inquiry, or through the two methods that
+        // it calls, so that a failure is thrown rather than shown in a message box.
+        public void Inquiry(bool throughMenu = false)
         {
             foreach (string name in Get<System.Collections.IDictionary>("_DicSettingCommands").Keys)
             {
                 RadioButton radioButton = Form.Controls.Find(name, true)[0] as RadioButton;
                 if (radioButton != null) radioButton.Checked = false;
             }
-            Menu("ToolStripMenuItem_Inquiry");
+            if (throughMenu)
+            {
+                Menu("ToolStripMenuItem_Inquiry");
+                return;
+            }
+            Call("GetSettingsFromCamera");
+            Call("SetUIPropertiesFromUISettings");
         }
 
         public void Dispose()

@@ -157,7 +157,7 @@ namespace ElnoNix.Tests
         {
             using (var camera = new CameraForm())
             {
-                camera.Inquiry();
+                camera.Inquiry(true);
                 foreach (string name in new[] { "ExposureMode_Auto", "Shutter_1f50_1f60", "Gain_0dB", "Gain_AGCMid", "SensUp_off",
                     "Lens_Auto", "WhiteBalanceMode_ATW", "DNR_Mode_2D_3D", "GammaCorrection_OFF", "AutoSaturate_Off", "Freeze_off",
                     "MirrorFlip_Off", "ImageEffect_Off", "Defog_Off", "MotionDetect_Off", "DIS_Off", "BackLight_Off", "WDR_Off",

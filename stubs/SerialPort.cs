@@ -85,7 +85,7 @@ namespace System.IO.Ports
                 frameBytes.Add(buffer[i]);
                 if (buffer[i] != 0xFF) continue;
 
-                string frame = BitConverter.ToString(frameBytes.ToArray()).Replace("-", "");
+                string frame = ElnoNix.BinaryConvert.BytesToHexStr(frameBytes.ToArray());
                 frameBytes.Clear();
                 string answer = Answer(frame);
                 if (_settings["041B"] == "02")
@@ -93,10 +93,7 @@ namespace System.IO.Ports
                     answer = MD_ALARM + answer;
                 }
                 Console.Error.WriteLine("camera: " + frame + " -> " + answer);
-                for (int j = 0; j < answer.Length; j += 2)
-                {
-                    _received.Add(Convert.ToByte(answer.Substring(j, 2), 16));
-                }
+                _received.AddRange(ElnoNix.BinaryConvert.HexStrToBytes(answer));
             }
             if (_received.Count > 0 && DataReceived != null)
             {

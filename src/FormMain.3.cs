@@ -44,7 +44,7 @@ namespace ElnoNix
             WriteToSerialPort_WaitUntilReply("81090414FF", out cameraSettings[24]);
             WriteToSerialPort_WaitUntilReply("8109043DFF", out cameraSettings[25]);
             WriteToSerialPort_WaitUntilReply("81090406FF", out cameraSettings[26]);
-            WriteToSerialPort_WaitUntilReply("81090612FF", out cameraSettings[27]);
+            WriteToSerialPort_WaitUntilReply("81090412FF", out cameraSettings[27]);
             WriteToSerialPort_WaitUntilReply("81090446FF", out cameraSettings[28]);
             // Only this model and the next query's model are expected to answer here. On another
             // model, the parsing of slots 29 and 30 near the end can throw after every other

@@ -1,7 +1,8 @@
 // Stand-in for System.dll's SerialPort and the camera behind it, compiled only off Windows:
 // Mono's SerialPort can't open a pseudo-terminal and never raises DataReceived on Linux, and
 // there is no camera here. It offers one port, "COM1". The camera keeps its settings with the
-// port object and answers each command frame in the layouts of ../shared/camera.md.
+// port object and answers each command frame as the camera does: a set with the ACK
+// 9041FF9051FF, an inquiry with 9050 <value> FF, and a frame it can't place with 906002FF.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -25,7 +26,7 @@ namespace System.IO.Ports
             { "0442", "00000800" }, { "045F", "00" }, { "0462", "03" }, { "0461", "03" },
             { "0466", "03" }, { "0463", "00" }, { "0437", "0300" }, { "041B", "03" },
             { "0434", "03" }, { "0433", "03" }, { "0414", "03" }, { "043D", "03" },
-            { "0406", "03" }, { "0612", "00000000" }, { "0446", "00000000" }, { "042472", "0103" },
+            { "0406", "03" }, { "0412", "00000000" }, { "0446", "00000000" }, { "042472", "0103" },
             { "A107", "00000000" },
         };
 
@@ -165,8 +166,8 @@ namespace System.IO.Ports
                 case "0437": // defog
                     data = Translate(data, "0300 0300 0211 0202 0210 0200");
                     break;
-                case "0602": // DZoom pan/tilt, read through 0612
-                    register = "0612";
+                case "0602": // DZoom pan/tilt, read through 0412
+                    register = "0412";
                     data = data.Length == 20 ? data.Substring(8, 4) + data.Substring(16, 4) : null;
                     break;
                 case "0424": // 72 0003 / 0005 is the CVBS format, read through A107

@@ -356,11 +356,13 @@ namespace ElnoNix
             }
 
             // command has ended.
-            readBuffer = this._ReadBufferGroup.ToArray();
-            // reset array of buffer.
-            this._ReadBufferGroup.Clear();
+            int closedCount = this._ReadBufferGroup.LastIndexOf(0xff) + 1;
+            readBuffer = this._ReadBufferGroup.GetRange(0, closedCount).ToArray();
+            // reset array of buffer. Bytes after the last 0xFF belong to a frame that is still
+            // open, so they stay for the next event.
+            this._ReadBufferGroup.RemoveRange(0, closedCount);
 
-            // Bytes that arrive while no reply is awaited were already taken out of
+            // Closed frames that arrive while no reply is awaited were already taken out of
             // _ReadBufferGroup above, so they are thrown away here.
             if (this._IsWaitingReply)
             {

@@ -139,8 +139,10 @@ namespace ElnoNix
 
 		private void ToolStripMenuItem_About_Click(object sender, EventArgs e)
 		{
-			FormAbout formAbout = new FormAbout(SOFTWARE_NAME, SOFTWARE_VERSION);
-			formAbout.ShowDialog(this);
+			using (FormAbout formAbout = new FormAbout(SOFTWARE_NAME, SOFTWARE_VERSION))
+			{
+				formAbout.ShowDialog(this);
+			}
 		}
 
 		private DataTable CreateDataTableFromUISettings()
@@ -467,31 +469,31 @@ namespace ElnoNix
 				case Keys.C:
 					// Keeps the key press from also reaching the focused control.
 					e.SuppressKeyPress = true;
-					this.Control_ClickAction(this.button_OSD_Close);
+					this.Control_Click(this.button_OSD_Close, EventArgs.Empty);
 					return;
 				case Keys.O:
 					e.SuppressKeyPress = true;
-					this.Control_ClickAction(this.button_OSD_Open);
+					this.Control_Click(this.button_OSD_Open, EventArgs.Empty);
 					return;
 				case Keys.Return:
 					e.SuppressKeyPress = true;
-					this.Control_ClickAction(this.button_OSD_Enter);
+					this.Control_Click(this.button_OSD_Enter, EventArgs.Empty);
 					return;
 				case Keys.Up:
 					e.SuppressKeyPress = true;
-					this.Control_ClickAction(this.button_OSD_Up);
+					this.Control_Click(this.button_OSD_Up, EventArgs.Empty);
 					return;
 				case Keys.Down:
 					e.SuppressKeyPress = true;
-					this.Control_ClickAction(this.button_OSD_Down);
+					this.Control_Click(this.button_OSD_Down, EventArgs.Empty);
 					return;
 				case Keys.Left:
 					e.SuppressKeyPress = true;
-					this.Control_ClickAction(this.button_OSD_Left);
+					this.Control_Click(this.button_OSD_Left, EventArgs.Empty);
 					return;
 				case Keys.Right:
 					e.SuppressKeyPress = true;
-					this.Control_ClickAction(this.button_OSD_Right);
+					this.Control_Click(this.button_OSD_Right, EventArgs.Empty);
 					return;
 				}
 			}

@@ -241,8 +241,8 @@ namespace ElnoNix
                     return 0;
                 }
 
-                int? intX = null; //strXから抽出した数値
-                int? intY = null; //strYから抽出した数値
+                decimal? intX = null; //strXから抽出した数値
+                decimal? intY = null; //strYから抽出した数値
                 int cmp;   //比較結果
 
                 if (NumCheck)
@@ -252,8 +252,7 @@ namespace ElnoNix
                     if (mX.Success)
                     {
                         strX = mX.Groups[1].Value;
-                        // A digit run longer than Int32 allows makes ToInt32 throw.
-                        intX = System.Convert.ToInt32(mX.Groups[2].Value);
+                        intX = System.Convert.ToDecimal(mX.Groups[2].Value);
                     }
 
                     //正規表現で、数値を探す
@@ -261,7 +260,7 @@ namespace ElnoNix
                     if (mY.Success)
                     {
                         strY = mY.Groups[1].Value;
-                        intY = System.Convert.ToInt32(mY.Groups[2].Value);
+                        intY = System.Convert.ToDecimal(mY.Groups[2].Value);
                     }
                 }
 
@@ -290,9 +289,8 @@ namespace ElnoNix
                     }
                     else
                     {
-                        // Both numbers are non-negative, so the subtraction cannot overflow; "A2"
-                        // against "A10" gives 2 - 10 = -8, so "A2" sorts first.
-                        cmp = ((int)intX) - ((int)intY);
+                        // "A2" against "A10" compares 2 with 10, so "A2" sorts first.
+                        cmp = ((decimal)intX).CompareTo((decimal)intY);
 
                         //数値も等しい場合は、文字列の比較結果にする
                         if (cmp == 0)

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -39,6 +40,17 @@ namespace ElnoNix.Tests
                 Assert.Equal("905000FF", reply);
                 var kept = (List<byte>)camera.Call("RemoveMDAlarmReply", BinaryConvert.HexStrToBytes("9007040000FF9041FF9007040000FF"));
                 Assert.Equal("9041FF", BinaryConvert.BytesToHexStr(kept.ToArray()));
+
+                // A reply whose frame is split across two reads, after an alarm frame's end.
+                var port = camera.Get<object>("serialPort1");
+                var received = (List<byte>)port.GetType().GetField("_received", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(port);
+                camera.Set("_IsWaitingReply", true);
+                foreach (string chunk in new[] { "9007040000FF9050", "00FF" })
+                {
+                    received.AddRange(BinaryConvert.HexStrToBytes(chunk));
+                    camera.Call("serialPort1_DataReceived", port, null);
+                }
+                Assert.Equal("905000FF", camera.Get<string>("_ReplyPacket"));
 
                 camera.Call("ClosePorts");
                 Assert.Equal("Serial port is not open.", Assert.Throws<Exception>(() => camera.Form.WriteToSerialPort_WaitUntilReply("81090439FF", out reply)).Message);
@@ -208,9 +220,9 @@ namespace ElnoNix.Tests
         [Fact]
         public void PortNames_SortInNaturalOrder()
         {
-            string[] names = { "COM10", "COM2", "COM1", "COM" };
+            string[] names = { "COM10", "COM2", "COM1", "COM", "COM20261214061038", "COM9" };
             Array.Sort(names, new FormModelOption.StringComparer());
-            Assert.Equal(new[] { "COM", "COM1", "COM2", "COM10" }, names);
+            Assert.Equal(new[] { "COM", "COM1", "COM2", "COM9", "COM10", "COM20261214061038" }, names);
         }
     }
 }

@@ -212,6 +212,7 @@ namespace ElnoNix
 
                 Target_Change();
             }
+            dialog.Dispose();
 
             // The controls are enabled only if a port really ended up open. If not, the tab page
             // stays disabled and only the menu is usable, without the port-dependent items.

@@ -1,4 +1,3 @@
-using Silicon.Device;
 using System.Windows.Forms;
 
 namespace ElnoNix

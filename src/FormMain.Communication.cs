@@ -237,7 +237,7 @@ namespace ElnoNix
         /// </summary>
         private void FormMain_Shown(object sender, EventArgs e)
         {
-            this.Text = "SELRALIN-2200Mk-2/3200_ControlSoftware Ver 1.00";
+            this.Text = SOFTWARE_NAME + " " + SOFTWARE_VERSION;
 
             this._comStr1 = "";
 
@@ -481,7 +481,7 @@ namespace ElnoNix
         /// </summary>
         public bool WriteToSerialPort_WaitUntilReply(string cmdStr, out string replyPackets_WaitUntilReply)
         {
-            replyPackets_WaitUntilReply = new String(string.Empty.ToCharArray());
+            replyPackets_WaitUntilReply = string.Empty;
 
             if (!this.serialPort1.IsOpen)
             {
@@ -521,10 +521,9 @@ namespace ElnoNix
                 }
             }
 
-            bool ret = true;
-            // The copy is taken before _ReplyPacket is cleared below, so the caller gets this
-            // reply even though the shared field is reset.
-            replyPackets_WaitUntilReply = new String(this._ReplyPacket.ToCharArray());
+            // The reply is read before _ReplyPacket is cleared below, so the caller gets it even
+            // though the shared field is reset.
+            replyPackets_WaitUntilReply = this._ReplyPacket;
             if (replyPackets_WaitUntilReply.Length > 0)
             {
                 this.SetStatusText("success.", true);
@@ -534,7 +533,7 @@ namespace ElnoNix
             this._IsReplyCompleted = false;
             this._IsWaitingReply = false;
 
-            return ret;
+            return true;
         }
 
 

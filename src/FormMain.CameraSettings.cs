@@ -12,52 +12,51 @@ namespace ElnoNix
             // One slot per query below. Each reply is read at fixed character offsets, so a reply
             // that is too short makes Substring throw ArgumentOutOfRangeException, and a null
             // reply throws NullReferenceException.
-            string[] cameraSettings = new string[31];
+            string[] cameraSettings = new string[(int)InquiryItems.NUM_AllInquiryItem];
 
-            // The queries run one after another, and each waits for its reply. The index of each
-            // slot is what the parsing below relies on, so reordering these lines means
-            // renumbering every cameraSettings[n] that follows.
-            WriteToSerialPort_WaitUntilReply("81090439FF", out cameraSettings[00]);
-            WriteToSerialPort_WaitUntilReply("8109044AFF", out cameraSettings[01]);
-            WriteToSerialPort_WaitUntilReply("8109044CFF", out cameraSettings[02]);
-            WriteToSerialPort_WaitUntilReply("8109042CFF", out cameraSettings[03]);
-            WriteToSerialPort_WaitUntilReply("8109A109FF", out cameraSettings[04]);
-            WriteToSerialPort_WaitUntilReply("8109044EFF", out cameraSettings[05]);
-            WriteToSerialPort_WaitUntilReply("8109044BFF", out cameraSettings[06]);
-            WriteToSerialPort_WaitUntilReply("81090435FF", out cameraSettings[07]);
-            WriteToSerialPort_WaitUntilReply("81090444FF", out cameraSettings[08]);
-            WriteToSerialPort_WaitUntilReply("81090443FF", out cameraSettings[09]);
-            WriteToSerialPort_WaitUntilReply("81090453FF", out cameraSettings[10]);
-            WriteToSerialPort_WaitUntilReply("8109045BFF", out cameraSettings[11]);
-            WriteToSerialPort_WaitUntilReply("81090449FF", out cameraSettings[12]);
-            WriteToSerialPort_WaitUntilReply("8109044FFF", out cameraSettings[13]);
-            WriteToSerialPort_WaitUntilReply("81090442FF", out cameraSettings[14]);
-            WriteToSerialPort_WaitUntilReply("8109045FFF", out cameraSettings[15]);
-            WriteToSerialPort_WaitUntilReply("81090462FF", out cameraSettings[16]);
-            WriteToSerialPort_WaitUntilReply("81090461FF", out cameraSettings[17]);
-            WriteToSerialPort_WaitUntilReply("81090466FF", out cameraSettings[18]);
-            WriteToSerialPort_WaitUntilReply("81090463FF", out cameraSettings[19]);
-            WriteToSerialPort_WaitUntilReply("81090437FF", out cameraSettings[20]);
-            WriteToSerialPort_WaitUntilReply("8109041BFF", out cameraSettings[21]);
-            WriteToSerialPort_WaitUntilReply("81090434FF", out cameraSettings[22]);
-            WriteToSerialPort_WaitUntilReply("81090433FF", out cameraSettings[23]);
-            WriteToSerialPort_WaitUntilReply("81090414FF", out cameraSettings[24]);
-            WriteToSerialPort_WaitUntilReply("8109043DFF", out cameraSettings[25]);
-            WriteToSerialPort_WaitUntilReply("81090406FF", out cameraSettings[26]);
-            WriteToSerialPort_WaitUntilReply("81090412FF", out cameraSettings[27]);
-            WriteToSerialPort_WaitUntilReply("81090446FF", out cameraSettings[28]);
+            // The queries run one after another, and each waits for its reply. Each reply goes to
+            // the slot of its InquiryItems entry, which is where the parsing below reads it.
+            WriteToSerialPort_WaitUntilReply("81090439FF", out cameraSettings[(int)InquiryItems.EXPOSURE_AEMODE]);
+            WriteToSerialPort_WaitUntilReply("8109044AFF", out cameraSettings[(int)InquiryItems.EXPOSURE_SHUTTER]);
+            WriteToSerialPort_WaitUntilReply("8109044CFF", out cameraSettings[(int)InquiryItems.EXPOSURE_GAIN]);
+            WriteToSerialPort_WaitUntilReply("8109042CFF", out cameraSettings[(int)InquiryItems.EXPOSURE_AGCMAX]);
+            WriteToSerialPort_WaitUntilReply("8109A109FF", out cameraSettings[(int)InquiryItems.EXPOSURE_SENSUP]);
+            WriteToSerialPort_WaitUntilReply("8109044EFF", out cameraSettings[(int)InquiryItems.EXPOSURE_AEBRIGHT]);
+            WriteToSerialPort_WaitUntilReply("8109044BFF", out cameraSettings[(int)InquiryItems.EXPOSURE_DCIRIS]);
+            WriteToSerialPort_WaitUntilReply("81090435FF", out cameraSettings[(int)InquiryItems.WHITEBALANCE_MODE]);
+            WriteToSerialPort_WaitUntilReply("81090444FF", out cameraSettings[(int)InquiryItems.WHITEBALANCE_BLUE]);
+            WriteToSerialPort_WaitUntilReply("81090443FF", out cameraSettings[(int)InquiryItems.WHITEBALANCE_RED]);
+            WriteToSerialPort_WaitUntilReply("81090453FF", out cameraSettings[(int)InquiryItems.DNR_MODE]);
+            WriteToSerialPort_WaitUntilReply("8109045BFF", out cameraSettings[(int)InquiryItems.PICTUREADJUST_GAMMA]);
+            WriteToSerialPort_WaitUntilReply("81090449FF", out cameraSettings[(int)InquiryItems.PICTUREADJUST_SATURATION]);
+            WriteToSerialPort_WaitUntilReply("8109044FFF", out cameraSettings[(int)InquiryItems.PICTUREADJUST_HUE]);
+            WriteToSerialPort_WaitUntilReply("81090442FF", out cameraSettings[(int)InquiryItems.PICTUREADJUST_EDGEENHANCE]);
+            WriteToSerialPort_WaitUntilReply("8109045FFF", out cameraSettings[(int)InquiryItems.PICTUREADJUST_AUTOSATURATE]);
+            WriteToSerialPort_WaitUntilReply("81090462FF", out cameraSettings[(int)InquiryItems.PICTUREADJUST_FREEZE]);
+            WriteToSerialPort_WaitUntilReply("81090461FF", out cameraSettings[(int)InquiryItems.PICTUREADJUST_MIRROR]);
+            WriteToSerialPort_WaitUntilReply("81090466FF", out cameraSettings[(int)InquiryItems.PICTUREADJUST_FLIP]);
+            WriteToSerialPort_WaitUntilReply("81090463FF", out cameraSettings[(int)InquiryItems.PICTUREADJUST_EFFECT]);
+            WriteToSerialPort_WaitUntilReply("81090437FF", out cameraSettings[(int)InquiryItems.FUNCTIONS_DEFOG]);
+            WriteToSerialPort_WaitUntilReply("8109041BFF", out cameraSettings[(int)InquiryItems.FUNCTIONS_MOTIONDETECT]);
+            WriteToSerialPort_WaitUntilReply("81090434FF", out cameraSettings[(int)InquiryItems.FUNCTIONS_DIS]);
+            WriteToSerialPort_WaitUntilReply("81090433FF", out cameraSettings[(int)InquiryItems.FUNCTIONS_BLC]);
+            WriteToSerialPort_WaitUntilReply("81090414FF", out cameraSettings[(int)InquiryItems.FUNCTIONS_HSBLC]);
+            WriteToSerialPort_WaitUntilReply("8109043DFF", out cameraSettings[(int)InquiryItems.FUNCTIONS_WDR]);
+            WriteToSerialPort_WaitUntilReply("81090406FF", out cameraSettings[(int)InquiryItems.FUNCTIONS_DZOOM]);
+            WriteToSerialPort_WaitUntilReply("81090412FF", out cameraSettings[(int)InquiryItems.FUNCTIONS_DZOOMPANTILT]);
+            WriteToSerialPort_WaitUntilReply("81090446FF", out cameraSettings[(int)InquiryItems.FUNCTIONS_DZOOMZOOM]);
             // Only this model and the next query's model are expected to answer here. On another
-            // model, the parsing of slots 29 and 30 near the end can throw after every other
+            // model, the parsing of the two SYSTEM slots near the end can throw after every other
             // control is already filled.
-            WriteToSerialPort_WaitUntilReply("8109042472FF", out cameraSettings[29]);  // for SELRALIN-2200 Mk2 Only
-            WriteToSerialPort_WaitUntilReply("8109A107FF", out cameraSettings[30]);    // for SELRALIN-2200 Mk2 Only
+            WriteToSerialPort_WaitUntilReply("8109042472FF", out cameraSettings[(int)InquiryItems.SYSTEM_OUTPUTFORMAT]);  // for SELRALIN-2200 Mk2 Only
+            WriteToSerialPort_WaitUntilReply("8109A107FF", out cameraSettings[(int)InquiryItems.SYSTEM_CVBSFORMAT]);    // for SELRALIN-2200 Mk2 Only
 
             // Reused as the hex parse target by every numeric setting below. It holds only the
             // value of the most recent parse.
             int intValue;
 
             // Exposure -> Exposure Mode
-            switch (cameraSettings[0].Substring(04, 02))
+            switch (cameraSettings[(int)InquiryItems.EXPOSURE_AEMODE].Substring(04, 02))
             {
                 case "00": radioButton_ExposureMode_Auto.Checked   = true; break;
                 case "0A": radioButton_ExposureMode_Gain.Checked   = true; break;
@@ -76,7 +75,7 @@ namespace ElnoNix
             }
 
             // Exposure -> Shutter
-            switch (cameraSettings[1].Substring(08, 04))
+            switch (cameraSettings[(int)InquiryItems.EXPOSURE_SHUTTER].Substring(08, 04))
             {
                 case "0005": radioButton_Shutter_1f25_1f30.Checked     = true; break;
                 case "0006": radioButton_Shutter_1f50_1f60.Checked     = true; break;
@@ -98,7 +97,7 @@ namespace ElnoNix
             }
 
             // Exposure -> Manual Gain
-            switch (cameraSettings[2].Substring(10, 02))
+            switch (cameraSettings[(int)InquiryItems.EXPOSURE_GAIN].Substring(10, 02))
             {
                 case "01": radioButton_Gain_0dB.Checked  = true; break;
                 case "02": radioButton_Gain_5dB.Checked  = true; break;
@@ -125,7 +124,7 @@ namespace ElnoNix
             }
 
             // Exposure -> AGC Max
-            switch (cameraSettings[3].Substring(4, 2))
+            switch (cameraSettings[(int)InquiryItems.EXPOSURE_AGCMAX].Substring(4, 2))
             {
                 // Each valid AGC code falls through to "06" so that SensUp is parsed only after a
                 // known AGC value. A reply of "06" itself also reaches the SensUp parse, but
@@ -147,7 +146,7 @@ namespace ElnoNix
 
                 case "06":
                     // Exposure -> SensUp
-                    switch (cameraSettings[4].Substring(4, 2))
+                    switch (cameraSettings[(int)InquiryItems.EXPOSURE_SENSUP].Substring(4, 2))
                     {
                         case "00": radioButton_SensUp_off.Checked = true; break;
                         case "01": radioButton_SensUp_x2.Checked  = true; break;
@@ -170,7 +169,7 @@ namespace ElnoNix
             }
 
             // Exposure -> AE Bright
-            if (int.TryParse(cameraSettings[5].Substring(10, 2), NumberStyles.HexNumber, null, out intValue))
+            if (int.TryParse(cameraSettings[(int)InquiryItems.EXPOSURE_AEBRIGHT].Substring(10, 2), NumberStyles.HexNumber, null, out intValue))
             {
                 numericUpDown_AEBright.Value = intValue;
             }
@@ -180,7 +179,7 @@ namespace ElnoNix
             }
 
             // Exposure -> Lens
-            switch (cameraSettings[6].Substring(8, 4))
+            switch (cameraSettings[(int)InquiryItems.EXPOSURE_DCIRIS].Substring(8, 4))
             {
                 case "0F00": radioButton_Lens_Auto.Checked  = true; break;
                 case "0101": radioButton_Lens_Open.Checked  = true; break;
@@ -195,7 +194,7 @@ namespace ElnoNix
             }
 
             // WhiteBalance
-            switch (cameraSettings[7].Substring(4, 2))
+            switch (cameraSettings[(int)InquiryItems.WHITEBALANCE_MODE].Substring(4, 2))
             {
                 case "00": radioButton_WhiteBalanceMode_ATW.Checked     = true; break;
                 case "03": radioButton_WhiteBalanceMode_PWB.Checked     = true; break;
@@ -215,7 +214,7 @@ namespace ElnoNix
             // = 2565, and 2565 >> 4 = 160, 2565 & 0xFF = 5, so the result is 165. The same formula
             // is used for every four-digit numeric setting below, and the result must fit the
             // control's range or setting Value throws.
-            if (int.TryParse(cameraSettings[8].Substring(8, 4), NumberStyles.HexNumber, null, out intValue))
+            if (int.TryParse(cameraSettings[(int)InquiryItems.WHITEBALANCE_BLUE].Substring(8, 4), NumberStyles.HexNumber, null, out intValue))
             {
                 numericUpDown_B_Gain.Value = (intValue >> 4) + (intValue & 0xFF);
             }
@@ -224,7 +223,7 @@ namespace ElnoNix
                 throw new Exception("WHITEBALANCE_BLUE:An undefined setting value was detected.");
             }
 
-            if (int.TryParse(cameraSettings[9].Substring(8, 4), NumberStyles.HexNumber, null, out intValue))
+            if (int.TryParse(cameraSettings[(int)InquiryItems.WHITEBALANCE_RED].Substring(8, 4), NumberStyles.HexNumber, null, out intValue))
             {
                 numericUpDown_R_Gain.Value = (intValue >> 4) + (intValue & 0xFF);
             }
@@ -234,7 +233,7 @@ namespace ElnoNix
             }
 
             // Picture Adjust
-            switch (cameraSettings[10].Substring(4, 2))
+            switch (cameraSettings[(int)InquiryItems.DNR_MODE].Substring(4, 2))
             {
                 case "00": radioButton_DNR_Mode_Off.Checked  = true; break;
                 case "01": radioButton_DNR_Mode_2D.Checked   = true; break;
@@ -251,7 +250,7 @@ namespace ElnoNix
 
             // Gamma correction on or off. Only the switch is read from the camera; the gamma value
             // panel is enabled or disabled later, in SetUIPropertiesFromUISettings.
-            switch (cameraSettings[11].Substring(4, 2))
+            switch (cameraSettings[(int)InquiryItems.PICTUREADJUST_GAMMA].Substring(4, 2))
             {
                 case "01": radioButton_GammaCorrection_ON.Checked  = true; break;
                 case "00": radioButton_GammaCorrection_OFF.Checked = true; break;
@@ -264,7 +263,7 @@ namespace ElnoNix
                     throw new Exception("PICTUREADJUST_GAMMA:An undefined setting value was detected.");
             }
 
-            if (int.TryParse(cameraSettings[12].Substring(8, 4), NumberStyles.HexNumber, null, out intValue))
+            if (int.TryParse(cameraSettings[(int)InquiryItems.PICTUREADJUST_SATURATION].Substring(8, 4), NumberStyles.HexNumber, null, out intValue))
             {
                 numericUpDown_Saturation.Value = (intValue >> 4) + (intValue & 0xFF);
             }
@@ -273,7 +272,7 @@ namespace ElnoNix
                 throw new Exception("PICTUREADJUST_SATURATION:An undefined setting value was detected.");
             }
 
-            if (int.TryParse(cameraSettings[13].Substring(8, 4), NumberStyles.HexNumber, null, out intValue))
+            if (int.TryParse(cameraSettings[(int)InquiryItems.PICTUREADJUST_HUE].Substring(8, 4), NumberStyles.HexNumber, null, out intValue))
             {
                 numericUpDown_Hue.Value = (intValue >> 4) + (intValue & 0xFF);
             }
@@ -282,7 +281,7 @@ namespace ElnoNix
                 throw new Exception("PICTUREADJUST_HUE:An undefined setting value was detected.");
             }
 
-            if (int.TryParse(cameraSettings[14].Substring(8, 4), NumberStyles.HexNumber, null, out intValue))
+            if (int.TryParse(cameraSettings[(int)InquiryItems.PICTUREADJUST_EDGEENHANCE].Substring(8, 4), NumberStyles.HexNumber, null, out intValue))
             {
                 numericUpDown_Sharpness.Value = (intValue >> 4) + (intValue & 0xFF);
             }
@@ -291,7 +290,7 @@ namespace ElnoNix
                 throw new Exception("PICTUREADJUST_EDGEENHANCE:An undefined setting value was detected.");
             }
 
-            switch (cameraSettings[15].Substring(4, 2))
+            switch (cameraSettings[(int)InquiryItems.PICTUREADJUST_AUTOSATURATE].Substring(4, 2))
             {
                 case "00": radioButton_AutoSaturate_Off.Checked  = true; break;
                 case "01": radioButton_AutoSaturate_Low.Checked  = true; break;
@@ -308,7 +307,7 @@ namespace ElnoNix
 
             // Here "03" means off and "02" means on. This is the reverse of the "00"/"01" style
             // used by the groups above.
-            switch (cameraSettings[16].Substring(4, 2))
+            switch (cameraSettings[(int)InquiryItems.PICTUREADJUST_FREEZE].Substring(4, 2))
             {
                 case "03": radioButton_Freeze_off.Checked = true; break;
                 case "02": radioButton_Freeze_On.Checked  = true; break;
@@ -321,17 +320,17 @@ namespace ElnoNix
                     throw new Exception("PICTUREADJUST_FREEZE:An undefined setting value was detected.");
             }
 
-            // Slot 17 (mirror) and slot 18 (flip) are combined into one of four radio buttons, as
-            // the command table sets them: slot 17 = "02" with slot 18 = "03" selects MirrorOn,
-            // and slot 18 = "02" with slot 17 = "03" selects FlipOn. Unlike the other groups, an
+            // The mirror slot and the flip slot are combined into one of four radio buttons, as the
+            // command table sets them: mirror = "02" with flip = "03" selects MirrorOn, and
+            // flip = "02" with mirror = "03" selects FlipOn. Unlike the other groups, an
             // unknown value here throws without clearing the group.
-            if (cameraSettings[17].Substring(4, 2) == "03")          // No reverse (Valid)
+            if (cameraSettings[(int)InquiryItems.PICTUREADJUST_MIRROR].Substring(4, 2) == "03")          // No reverse (Valid)
             {
-                if (cameraSettings[18].Substring(4, 2) == "03")      // No flip (Valid)
+                if (cameraSettings[(int)InquiryItems.PICTUREADJUST_FLIP].Substring(4, 2) == "03")      // No flip (Valid)
                 {
                     radioButton_MirrorFlip_Off.Checked = true;
                 }
-                else if (cameraSettings[18].Substring(4, 2) == "02") // Flip (Valid)
+                else if (cameraSettings[(int)InquiryItems.PICTUREADJUST_FLIP].Substring(4, 2) == "02") // Flip (Valid)
                 {
                     radioButton_MirrorFlip_FlipOn.Checked = true;
                 }
@@ -340,13 +339,13 @@ namespace ElnoNix
                     throw new Exception("PICTUREADJUST_FLIP:An undefined setting value was detected.");
                 }
             }
-            else if (cameraSettings[17].Substring(4, 2) == "02")    // Reverse (Valid)
+            else if (cameraSettings[(int)InquiryItems.PICTUREADJUST_MIRROR].Substring(4, 2) == "02")    // Reverse (Valid)
             {
-                if (cameraSettings[18].Substring(4, 2) == "03")      // No flip (Valid)
+                if (cameraSettings[(int)InquiryItems.PICTUREADJUST_FLIP].Substring(4, 2) == "03")      // No flip (Valid)
                 {
                     radioButton_MirrorFlip_MirrorOn.Checked = true;
                 }
-                else if (cameraSettings[18].Substring(4, 2) == "02") // Flip (Valid)
+                else if (cameraSettings[(int)InquiryItems.PICTUREADJUST_FLIP].Substring(4, 2) == "02") // Flip (Valid)
                 {
                     radioButton_MirrorFlip_BothOn.Checked = true;
                 }
@@ -360,7 +359,7 @@ namespace ElnoNix
                 throw new Exception("PICTUREADJUST_MIRROR:An undefined setting value was detected.");
             }
 
-            switch (cameraSettings[19].Substring(4, 2))
+            switch (cameraSettings[(int)InquiryItems.PICTUREADJUST_EFFECT].Substring(4, 2))
             {
                 case "00": radioButton_ImageEffect_Off.Checked      = true; break;
                 case "01": radioButton_ImageEffect_Negative.Checked = true; break;
@@ -375,7 +374,7 @@ namespace ElnoNix
             }
 
             // Functions
-            switch (cameraSettings[20].Substring(4, 4))
+            switch (cameraSettings[(int)InquiryItems.FUNCTIONS_DEFOG].Substring(4, 4))
             {
                 case "0300": radioButton_Defog_Off.Checked  = true; break;
                 case "0202": radioButton_Defog_On.Checked   = true; break;
@@ -389,7 +388,7 @@ namespace ElnoNix
                     throw new Exception("FUNCTIONS_DEFOG:An undefined setting value was detected.");
             }
 
-            switch (cameraSettings[21].Substring(4, 2))
+            switch (cameraSettings[(int)InquiryItems.FUNCTIONS_MOTIONDETECT].Substring(4, 2))
             {
                 case "03": radioButton_MotionDetect_Off.Checked            = true; break;
                 case "04": radioButton_MotionDetect_On_Alarm_Off.Checked   = true; break;
@@ -403,7 +402,7 @@ namespace ElnoNix
                     throw new Exception("FUNCTIONS_MOTIONDETECT:An undefined setting value was detected.");
             }
 
-            switch (cameraSettings[22].Substring(4, 2))
+            switch (cameraSettings[(int)InquiryItems.FUNCTIONS_DIS].Substring(4, 2))
             {
                 case "03": radioButton_DIS_Off.Checked = true; break;
                 case "02": radioButton_DIS_On.Checked  = true; break;
@@ -416,7 +415,7 @@ namespace ElnoNix
                     throw new Exception("FUNCTIONS_DIS:An undefined setting value was detected.");
             }
 
-            switch (cameraSettings[23].Substring(4, 2))
+            switch (cameraSettings[(int)InquiryItems.FUNCTIONS_BLC].Substring(4, 2))
             {
                 case "03": radioButton_BackLight_Off.Checked = true; break;
                 case "02": radioButton_BackLight_BLC.Checked = true; break;
@@ -430,9 +429,9 @@ namespace ElnoNix
             }
 
             // HSBLC shares the backlight group with BLC. "03" leaves the group untouched, so the
-            // BLC or Off choice made from slot 23 stands; this switch must stay after that one. An
-            // unknown code clears the whole group, which also removes the BLC choice.
-            switch (cameraSettings[24].Substring(4, 2))
+            // BLC or Off choice made from the BLC slot stands; this switch must stay after that
+            // one. An unknown code clears the whole group, which also removes the BLC choice.
+            switch (cameraSettings[(int)InquiryItems.FUNCTIONS_HSBLC].Substring(4, 2))
             {
                 case "03":
                     break;
@@ -448,7 +447,7 @@ namespace ElnoNix
                     throw new Exception("FUNCTIONS_HSBLC:An undefined setting value was detected.");
             }
 
-            switch (cameraSettings[25].Substring(4, 2))
+            switch (cameraSettings[(int)InquiryItems.FUNCTIONS_WDR].Substring(4, 2))
             {
                 case "03": radioButton_WDR_Off.Checked = true; break;
                 case "02": radioButton_WDR_On.Checked  = true; break;
@@ -461,7 +460,7 @@ namespace ElnoNix
                     throw new Exception("FUNCTIONS_WDR:An undefined setting value was detected.");
             }
 
-            switch (cameraSettings[26].Substring(4, 2))
+            switch (cameraSettings[(int)InquiryItems.FUNCTIONS_DZOOM].Substring(4, 2))
             {
                 case "03": radioButton_DZoom_Off.Checked = true; break;
                 case "02": radioButton_DZoom_On.Checked  = true; break;
@@ -474,10 +473,10 @@ namespace ElnoNix
                     throw new Exception("FUNCTIONS_DZOOM:An undefined setting value was detected.");
             }
 
-            // Slot 27 carries two fields: offsets 4 to 7 feed the horizontal value, and offsets 8
-            // to 11 feed the vertical value. Both use the same decode as the other four-digit
-            // settings.
-            if (int.TryParse(cameraSettings[27].Substring(04, 04), NumberStyles.HexNumber, null, out intValue))
+            // The pan/tilt slot carries two fields: offsets 4 to 7 feed the horizontal value, and
+            // offsets 8 to 11 feed the vertical value. Both use the same decode as the other
+            // four-digit settings.
+            if (int.TryParse(cameraSettings[(int)InquiryItems.FUNCTIONS_DZOOMPANTILT].Substring(04, 04), NumberStyles.HexNumber, null, out intValue))
             {
                 numericUpDown_DZoom_H.Value = (intValue >> 4) + (intValue & 0xFF);
             }
@@ -486,7 +485,7 @@ namespace ElnoNix
                 throw new Exception("FUNCTIONS_DZOOMPANTILT:An undefined setting value was detected.");
             }
 
-            if (int.TryParse(cameraSettings[27].Substring(8, 4), NumberStyles.HexNumber, null, out intValue))
+            if (int.TryParse(cameraSettings[(int)InquiryItems.FUNCTIONS_DZOOMPANTILT].Substring(8, 4), NumberStyles.HexNumber, null, out intValue))
             {
                 numericUpDown_DZoom_V.Value = (intValue >> 4) + (intValue & 0xFF);
             }
@@ -495,7 +494,7 @@ namespace ElnoNix
                 throw new Exception("FUNCTIONS_DZOOMZOOM:An undefined setting value was detected.");
             }
 
-            if (int.TryParse(cameraSettings[28].Substring(8, 4), NumberStyles.HexNumber, null, out intValue))
+            if (int.TryParse(cameraSettings[(int)InquiryItems.FUNCTIONS_DZOOMZOOM].Substring(8, 4), NumberStyles.HexNumber, null, out intValue))
             {
                 // The decoded zoom position is bucketed into a ratio of 1 to 6 by the thresholds
                 // below. For example, a decoded value of 150 is at least 149 and below 179, so the
@@ -534,7 +533,7 @@ namespace ElnoNix
             }
 
             // System
-            switch (cameraSettings[29].Substring(04, 04))
+            switch (cameraSettings[(int)InquiryItems.SYSTEM_OUTPUTFORMAT].Substring(04, 04))
             {
                 case "0002": radioButton_OutputFormat_1080i60.Checked = true; break;
                 case "0001": radioButton_OutputFormat_1080i59.Checked = true; break;
@@ -558,7 +557,7 @@ namespace ElnoNix
             }
 
             // This reply is read at offset 10, unlike most of the other slots.
-            switch (cameraSettings[30].Substring(10, 2))
+            switch (cameraSettings[(int)InquiryItems.SYSTEM_CVBSFORMAT].Substring(10, 2))
             {
                 case "00": radioButton_CVBS_Format_NTSC1.Checked = true; break;
                 case "01": radioButton_CVBS_Format_PAL1.Checked  = true; break;

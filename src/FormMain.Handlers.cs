@@ -87,11 +87,11 @@ namespace ElnoNix
 			this.SetUIEnableStatus(false);
 			try
 			{
-				string text = this.GetSaveFileName();
-				if (!string.IsNullOrEmpty(text))
+				string fileName = this.GetSaveFileName();
+				if (!string.IsNullOrEmpty(fileName))
 				{
 					DataTable dataTable = this.CreateDataTableFromUISettings();
-					this.ConvertDataTableToCsv(dataTable, text, true);
+					this.ConvertDataTableToCsv(dataTable, fileName, true);
 				}
 			}
 			catch (Exception ex)
@@ -152,9 +152,9 @@ namespace ElnoNix
 			dataTable.Columns.Add("Value", typeof(string));
 			// Rows follow the dictionary's key order. Entries whose control is neither a
 			// RadioButton nor a MyNumericUpDown, such as buttons, are not saved.
-			foreach (string current in this._DicSettingCommands.Keys)
+			foreach (string controlName in this._DicSettingCommands.Keys)
 			{
-                RadioButton radioButton = this._DicSettingCommands[current].Control as RadioButton;
+                RadioButton radioButton = this._DicSettingCommands[controlName].Control as RadioButton;
                 if (radioButton != null)
                 {
                     // The freeze radio buttons are never saved, and are also skipped on load, so a
@@ -162,7 +162,7 @@ namespace ElnoNix
                     if (!radioButton.Equals(this.radioButton_Freeze_off) && !radioButton.Equals(this.radioButton_Freeze_On))
                     {
                         DataRow dataRow = dataTable.NewRow();
-                        dataRow["Item"] = current;
+                        dataRow["Item"] = controlName;
                         // Writes "True" or "False", which bool.TryParse accepts again on load.
                         dataRow["Value"] = radioButton.Checked.ToString();
                         dataTable.Rows.Add(dataRow);
@@ -170,13 +170,12 @@ namespace ElnoNix
                 }
                 else
                 {
-                    MyNumericUpDown myNumericUpDown = this._DicSettingCommands[current].Control as MyNumericUpDown;
+                    MyNumericUpDown myNumericUpDown = this._DicSettingCommands[controlName].Control as MyNumericUpDown;
                     if (myNumericUpDown != null)
                     {
                         DataRow dataRow = dataTable.NewRow();
-                        MyNumericUpDown myNumericUpDown2 = myNumericUpDown;
-                        dataRow["Item"] = current;
-                        dataRow["Value"] = myNumericUpDown2.Value.ToString();
+                        dataRow["Item"] = controlName;
+                        dataRow["Value"] = myNumericUpDown.Value.ToString();
                         dataTable.Rows.Add(dataRow);
                     }
                 }
@@ -186,24 +185,24 @@ namespace ElnoNix
 
 		public void DebugTable(DataTable table)
 		{
-			int count = table.Rows.Count;
-			int count2 = table.Columns.Count;
+			int rowCount = table.Rows.Count;
+			int columnCount = table.Columns.Count;
 			for (int i = 0; i < table.Columns.Count; i++)
 			{
 				table.Columns[i].ToString();
 			}
-			for (int i = 0; i < count; i++)
+			for (int i = 0; i < rowCount; i++)
 			{
 				DataRow dataRow = table.Rows[i];
-				int num = 0;
-				while (num < count2)
+				int columnIndex = 0;
+				while (columnIndex < columnCount)
 				{
-					string text = dataRow[num].ToString();
+					string text = dataRow[columnIndex].ToString();
 					if (text.Length > 35)
 					{
 						text = text.Substring(0, 32) + "...";
 					}
-					num++;
+					columnIndex++;
 				}
 			}
 		}
@@ -222,16 +221,16 @@ namespace ElnoNix
 		{
 			Encoding encoding = Encoding.UTF8;
 			StreamWriter streamWriter = new StreamWriter(csvPath, false, encoding);
-			int count = dt.Columns.Count;
-			int num = count - 1;
+			int columnCount = dt.Columns.Count;
+			int lastColumnIndex = columnCount - 1;
 			if (writeHeader)
 			{
-				for (int i = 0; i < count; i++)
+				for (int i = 0; i < columnCount; i++)
 				{
 					string text = dt.Columns[i].Caption;
 					text = this.EncloseDoubleQuotesIfNeed(text);
 					streamWriter.Write(text);
-					if (num > i)
+					if (lastColumnIndex > i)
 					{
 						streamWriter.Write(',');
 					}
@@ -240,12 +239,12 @@ namespace ElnoNix
 			}
 			foreach (DataRow row in dt.Rows)
 			{
-				for (int i = 0; i < count; i++)
+				for (int i = 0; i < columnCount; i++)
 				{
-					string text2 = row[i].ToString();
-					text2 = this.EncloseDoubleQuotesIfNeed(text2);
-					streamWriter.Write(text2);
-					if (num > i)
+					string text = row[i].ToString();
+					text = this.EncloseDoubleQuotesIfNeed(text);
+					streamWriter.Write(text);
+					if (lastColumnIndex > i)
 					{
 						streamWriter.Write(',');
 					}
@@ -298,31 +297,31 @@ namespace ElnoNix
 				textFieldParser.TrimWhiteSpace = false;
 				if (!textFieldParser.EndOfData)
 				{
-					string[] array = textFieldParser.ReadFields();
-					DataColumn[] array2 = new DataColumn[array.Length];
-					for (int i = 0; i < array2.Length; i++)
+					string[] fields = textFieldParser.ReadFields();
+					DataColumn[] columns = new DataColumn[fields.Length];
+					for (int i = 0; i < columns.Length; i++)
 					{
-						string columnName = hasHeader ? array[i] : ("Column" + i);
-						array2[i] = new DataColumn(columnName, typeof(string));
+						string columnName = hasHeader ? fields[i] : ("Column" + i);
+						columns[i] = new DataColumn(columnName, typeof(string));
 					}
-					dataTable.Columns.AddRange(array2);
+					dataTable.Columns.AddRange(columns);
 					// Without a header, the first line is data and columns are named Column0,
 					// Column1, and so on.
 					if (!hasHeader)
 					{
 						DataRow dataRow = dataTable.NewRow();
-						dataRow.ItemArray = array;
+						dataRow.ItemArray = fields;
 						dataTable.Rows.Add(dataRow);
 					}
 				}
 				while (!textFieldParser.EndOfData)
 				{
-					string[] itemArray = textFieldParser.ReadFields();
-					DataRow dataRow2 = dataTable.NewRow();
+					string[] fields = textFieldParser.ReadFields();
+					DataRow dataRow = dataTable.NewRow();
 					// A line with more fields than the first line has columns makes ItemArray
 					// throw. Missing trailing fields are left at their defaults.
-					dataRow2.ItemArray = itemArray;
-					dataTable.Rows.Add(dataRow2);
+					dataRow.ItemArray = fields;
+					dataTable.Rows.Add(dataRow);
 				}
 			}
 			this.DebugTable(dataTable);
@@ -331,32 +330,32 @@ namespace ElnoNix
 
 		private void GetUISettingsFromDataTable(DataTable dt)
 		{
-			foreach (string current in this._DicSettingCommands.Keys)
+			foreach (string controlName in this._DicSettingCommands.Keys)
 			{
-				string filterExpression = "Item = 'XXXX'".Replace("XXXX", current);
-				DataRow[] array = dt.Select(filterExpression);
+				string filterExpression = "Item = 'XXXX'".Replace("XXXX", controlName);
+				DataRow[] rows = dt.Select(filterExpression);
 				// If an item appears more than once in the file, only the first row is used.
-				if (array.Length >= 1)
+				if (rows.Length >= 1)
 				{
-                    RadioButton radioButton = this._DicSettingCommands[current].Control as RadioButton;
+                    RadioButton radioButton = this._DicSettingCommands[controlName].Control as RadioButton;
                     if (radioButton != null)
                     {
-                        bool @checked;
+                        bool isChecked;
                         // Values that do not parse as a bool leave the radio button unchanged.
-                        if (!radioButton.Equals(this.radioButton_Freeze_off) && !radioButton.Equals(this.radioButton_Freeze_On) && bool.TryParse(array[0]["Value"].ToString(), out @checked))
+                        if (!radioButton.Equals(this.radioButton_Freeze_off) && !radioButton.Equals(this.radioButton_Freeze_On) && bool.TryParse(rows[0]["Value"].ToString(), out isChecked))
                         {
-                            radioButton.Checked = @checked;
+                            radioButton.Checked = isChecked;
                         }
                     }
                     else
                     {
-                        MyNumericUpDown myNumericUpDown = this._DicSettingCommands[current].Control as MyNumericUpDown;
-                        int num;
+                        MyNumericUpDown myNumericUpDown = this._DicSettingCommands[controlName].Control as MyNumericUpDown;
+                        int value;
                         // Only whole numbers are applied. Any other text leaves the control
                         // unchanged.
-                        if (myNumericUpDown != null && int.TryParse(array[0]["Value"].ToString(), out num))
+                        if (myNumericUpDown != null && int.TryParse(rows[0]["Value"].ToString(), out value))
                         {
-                            myNumericUpDown.Value = (decimal)num;
+                            myNumericUpDown.Value = value;
                         }
                     }
 				}
@@ -387,10 +386,9 @@ namespace ElnoNix
 					else if (control == this.numericUpDown_DZoom_Ratio)
 					{
 						MyNumericUpDown ratioControl = control as MyNumericUpDown;
-						decimal? value = ratioControl != null ? (decimal?)ratioControl.Value : null;
-						if (value.HasValue)
+						if (ratioControl != null)
 						{
-							decimal ratio = value.GetValueOrDefault();
+							decimal ratio = ratioControl.Value;
 							// Ratios other than 1 to 6 send nothing.
 							if (ratio == 1m)
 							{
@@ -421,25 +419,25 @@ namespace ElnoNix
 					else if (control == this.numericUpDown_DZoom_H || control == this.numericUpDown_DZoom_V)
 					{
 						string command = "81010602000000000m0n00000p0qFF";
-						int num = decimal.ToInt32(this.numericUpDown_DZoom_H.Value);
-						int num2 = decimal.ToInt32(this.numericUpDown_DZoom_V.Value);
+						int horizontal = decimal.ToInt32(this.numericUpDown_DZoom_H.Value);
+						int vertical = decimal.ToInt32(this.numericUpDown_DZoom_V.Value);
 						// Each position value is split into its high and low nibble in upper-case
 						// hex. For example, H = 37 (0x25) gives m = '2' and n = '5'. Only the low
 						// 8 bits are sent. The placeholders are lower-case, so inserted hex digits
 						// cannot be matched by a later Replace.
-						command = command.Replace("m", (num >> 4 & 15).ToString("X1")).Replace("n", (num & 15).ToString("X1")).Replace("p", (num2 >> 4 & 15).ToString("X1")).Replace("q", (num2 & 15).ToString("X1"));
+						command = command.Replace("m", (horizontal >> 4 & 15).ToString("X1")).Replace("n", (horizontal & 15).ToString("X1")).Replace("p", (vertical >> 4 & 15).ToString("X1")).Replace("q", (vertical & 15).ToString("X1"));
 						this.WriteToSerialPort_WaitUntilReply_NotInquiry(command);
 					}
 					else if (control is MyNumericUpDown)
 					{
-						int num3 = decimal.ToInt32((control as MyNumericUpDown).Value);
-						string command2 = this._DicSettingCommands[control.Name].Command;
+						int value = decimal.ToInt32((control as MyNumericUpDown).Value);
+						string command = this._DicSettingCommands[control.Name].Command;
 						// The command template must contain 'p' and 'q' only as placeholders. For
 						// example, 200 (0xC8) gives p = 'C' and q = '8'. Bits above the low byte
 						// are dropped.
-						command2 = command2.Replace("p", (num3 >> 4 & 15).ToString("X1"));
-						command2 = command2.Replace("q", (num3 & 15).ToString("X1"));
-						this.WriteToSerialPort_WaitUntilReply_NotInquiry(command2);
+						command = command.Replace("p", (value >> 4 & 15).ToString("X1"));
+						command = command.Replace("q", (value & 15).ToString("X1"));
+						this.WriteToSerialPort_WaitUntilReply_NotInquiry(command);
 					}
 				}
 			}

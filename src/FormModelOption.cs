@@ -233,16 +233,16 @@ namespace ElnoNix
                 string strX = System.Convert.ToString(x);
                 string strY = System.Convert.ToString(y);
 
-                string _rowX = strX;
-                string _rowY = strY;
+                string rawX = strX;
+                string rawY = strY;
 
                 if (strX == strY)
                 {
                     return 0;
                 }
 
-                decimal? intX = null; //strXから抽出した数値
-                decimal? intY = null; //strYから抽出した数値
+                decimal? numX = null; //strXから抽出した数値
+                decimal? numY = null; //strYから抽出した数値
                 int cmp;   //比較結果
 
                 if (NumCheck)
@@ -252,7 +252,7 @@ namespace ElnoNix
                     if (mX.Success)
                     {
                         strX = mX.Groups[1].Value;
-                        intX = System.Convert.ToDecimal(mX.Groups[2].Value);
+                        numX = System.Convert.ToDecimal(mX.Groups[2].Value);
                     }
 
                     //正規表現で、数値を探す
@@ -260,7 +260,7 @@ namespace ElnoNix
                     if (mY.Success)
                     {
                         strY = mY.Groups[1].Value;
-                        intY = System.Convert.ToDecimal(mY.Groups[2].Value);
+                        numY = System.Convert.ToDecimal(mY.Groups[2].Value);
                     }
                 }
 
@@ -272,32 +272,32 @@ namespace ElnoNix
                 if (NumCheck && cmp == 0)
                 {
                     //数値の比較をする    
-                    if (intX == null && intY != null)
+                    if (numX == null && numY != null)
                     {
                         // With equal prefixes, a string without digits sorts first, so "A" comes
                         // before "A1".
                         cmp = -1; //strXは数値なし、strYは数値あり
                     }
-                    else if (intX != null && intY == null)
+                    else if (numX != null && numY == null)
                     {
                         cmp = 1; //strXは数値あり、strYは数値なし
                     }
-                    else if (intX == null && intY == null)
+                    else if (numX == null && numY == null)
                     {
                         //数値がないので、文字列の比較結果にする
-                        cmp = string.Compare(_rowX, _rowY);
+                        cmp = string.Compare(rawX, rawY);
                     }
                     else
                     {
                         // "A2" against "A10" compares 2 with 10, so "A2" sorts first.
-                        cmp = ((decimal)intX).CompareTo((decimal)intY);
+                        cmp = ((decimal)numX).CompareTo((decimal)numY);
 
                         //数値も等しい場合は、文字列の比較結果にする
                         if (cmp == 0)
                         {
                             // Equal numbers fall back to the full strings, so "A01" and "A1" still
                             // get a stable order.
-                            cmp = string.Compare(_rowX, _rowY);
+                            cmp = string.Compare(rawX, rawY);
                         }
                     }
                 }

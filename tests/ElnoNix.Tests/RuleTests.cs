@@ -11,8 +11,8 @@ using Xunit;
 namespace ElnoNix.Tests
 {
     /// <summary>
-    /// The rules that the jobs rest on: replies, control dependencies, settings files and the
-    /// DZoom and mirror/flip encodings.
+    /// The rules that the program's tasks rest on: replies, control dependencies, settings files
+    /// and the DZoom and mirror/flip encodings.
     /// </summary>
     public class RuleTests
     {

@@ -10,9 +10,9 @@ using Xunit;
 namespace ElnoNix.Tests
 {
     /// <summary>
-    /// One test for each job of the program, driven through FormMain as the program joins it.
+    /// One test for each task of the program, driven through FormMain as the program joins it.
     /// </summary>
-    public class JobTests
+    public class MainWindowTests
     {
         const FormModelOption.EnumSdiModel Model3200 = FormModelOption.EnumSdiModel.SELRALIN_3200;
 
@@ -27,7 +27,7 @@ namespace ElnoNix.Tests
         }
 
         [Fact]
-        public void J1_StartShowsTheMainWindow()
+        public void StartShowsTheMainWindow()
         {
             using (var form = new FormMain())
             {
@@ -43,7 +43,7 @@ namespace ElnoNix.Tests
         }
 
         [Fact]
-        public void J2_PortAndModelDialogOpensThePortForTheChosenModel()
+        public void PortAndModelDialogOpensThePortForTheChosenModel()
         {
             using (var dialog = new FormPortOption("", FormModelOption.EnumSdiModel.SELRALIN_2200Mk_2))
             {
@@ -72,7 +72,7 @@ namespace ElnoNix.Tests
         }
 
         [Fact]
-        public void J3_ClickingAChoiceSetsTheCamera()
+        public void ClickingAChoiceSetsTheCamera()
         {
             using (var camera = new CameraForm())
             {
@@ -87,7 +87,7 @@ namespace ElnoNix.Tests
         }
 
         [Fact]
-        public void J4_ArrowClickKeyAndDoubleClickSendTheBoxValue()
+        public void ArrowClickKeyAndDoubleClickSendTheBoxValue()
         {
             using (var camera = new CameraForm())
             {
@@ -110,7 +110,7 @@ namespace ElnoNix.Tests
         }
 
         [Fact]
-        public void J5_OneShotButtonsSendTheirCommands()
+        public void OneShotButtonsSendTheirCommands()
         {
             using (var camera = new CameraForm())
             {
@@ -130,7 +130,7 @@ namespace ElnoNix.Tests
         }
 
         [Fact]
-        public void J6_KeysOnTheOsdTabSendOsdCommands()
+        public void KeysOnTheOsdTabSendOsdCommands()
         {
             using (var camera = new CameraForm())
             {
@@ -153,7 +153,7 @@ namespace ElnoNix.Tests
         }
 
         [Fact]
-        public void J7_InquiryShowsAllSettingsOfTheCamera()
+        public void InquiryShowsAllSettingsOfTheCamera()
         {
             using (var camera = new CameraForm())
             {
@@ -172,7 +172,7 @@ namespace ElnoNix.Tests
         }
 
         [Fact]
-        public void J8_SendAllTurnsFreezeOffAndSendsEveryShownSetting()
+        public void SendAllTurnsFreezeOffAndSendsEveryShownSetting()
         {
             using (var camera = new CameraForm())
             {
@@ -195,7 +195,7 @@ namespace ElnoNix.Tests
         }
 
         [Fact]
-        public void J9_J10_SaveWritesItemValueRowsThatLoadSetsAgain()
+        public void SaveWritesItemValueRowsThatLoadSetsAgain()
         {
             string path = Path.GetTempFileName();
             try
@@ -226,7 +226,7 @@ namespace ElnoNix.Tests
         }
 
         [Fact]
-        public void J11_AboutShowsNameAndVersion()
+        public void AboutShowsNameAndVersion()
         {
             BindingFlags constant = BindingFlags.Static | BindingFlags.NonPublic;
             string name = (string)typeof(FormMain).GetField("SOFTWARE_NAME", constant).GetValue(null);
@@ -240,7 +240,7 @@ namespace ElnoNix.Tests
         }
 
         [Fact]
-        public void J12_ExitClosesTheWindowAndThePort()
+        public void ExitClosesTheWindowAndThePort()
         {
             using (var camera = new CameraForm())
             {
